@@ -1,0 +1,246 @@
+namespace calculator
+{
+    public partial class Form1 : Form
+
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        int numberInt;
+        int firstNumber;
+        int secondNumber;
+        /// <summary>
+        /// Codes: 1 add, 2 multiply, 3 subtract, 4 divide; 0 after clear matches no branch in
+        /// calculate.
+        /// </summary>
+        int operator1;
+        int total;
+        /// <summary>
+        /// 0 while typing the first operand, 1 while typing the second; calculate acts only once it
+        /// passes 1.
+        /// </summary>
+        int numberCount;
+
+        private void number1_Click(object sender, EventArgs e)
+        {
+            numberInt = 1;
+            After();
+
+        }
+
+        private void number2_Click(object sender, EventArgs e)
+        {
+            numberInt = 2;
+            After();
+
+        }
+
+        private void number3_Click(object sender, EventArgs e)
+        {
+            numberInt = 3;
+            After();
+        }
+
+        private void number4_Click(object sender, EventArgs e)
+        {
+            numberInt = 4;
+            After();
+        }
+
+        private void number5_Click(object sender, EventArgs e)
+        {
+            numberInt = 5;
+            After();
+
+        }
+
+        private void number6_Click(object sender, EventArgs e)
+        {
+            numberInt = 6;
+            After();
+
+        }
+
+        private void number7_Click(object sender, EventArgs e)
+        {
+            numberInt = 7;
+            After();
+
+        }
+
+        private void number8_Click(object sender, EventArgs e)
+        {
+            numberInt = 8;
+            After();
+
+        }
+
+        private void number9_Click(object sender, EventArgs e)
+        {
+            numberInt = 9;
+            After();
+        }
+
+        private void number0_Click(object sender, EventArgs e)
+        {
+            numberInt = 0;
+            After();
+
+        }
+        /// <summary>
+        /// Appends the pressed digit in base 10 to the operand being typed: 1 then 2 gives 12.
+        /// </summary>
+        public void After()
+        {
+            if (numberCount < 1)
+            {
+                firstNumber *= 10;
+                firstNumber += numberInt;
+            }
+            else
+            {
+                secondNumber *= 10;
+                secondNumber += numberInt;
+            }
+            if (numberCount < 1)
+            {
+                screenAnswer.Text = firstNumber.ToString();
+            }
+            else
+            {
+                screenAnswer.Text = secondNumber.ToString();
+            }
+
+        }
+
+        private void operatorAddition_Click(object sender, EventArgs e)
+        {
+            screenAnswer.Text = secondNumber.ToString();
+            // The first operator press moves digit entry to secondNumber; a second press reaches 2
+            // and runs calculate with operator1 already replaced.
+            numberCount++;
+            operator1 = 1;
+            calculate();
+
+        }
+
+        private void operatorMultiplication_Click(object sender, EventArgs e)
+        {
+            screenAnswer.Text = secondNumber.ToString();
+
+            numberCount++;
+            operator1 = 2;
+            calculate();
+        }
+
+        private void operatorSubtract_Click(object sender, EventArgs e)
+        {
+            screenAnswer.Text = secondNumber.ToString();
+
+            numberCount++;
+            operator1 = 3;
+            calculate();
+        }
+
+        private void operatorDivision_Click(object sender, EventArgs e)
+        {
+            screenAnswer.Text = secondNumber.ToString();
+
+            numberCount++;
+            operator1 = 4;
+            calculate();
+        }
+
+        private void operatorEqual_Click(object sender, EventArgs e)
+        {
+            numberCount++;
+            numberInt = 0;
+            calculate();
+
+        }
+        /// <summary>
+        /// Applies operator1 to the two operands, keeps the result in firstNumber and resets for
+        /// the next operand.
+        /// </summary>
+        public void calculate()
+        {
+            if (numberCount > 1)
+            {
+                if (operator1 == 1)
+                {
+                    total = firstNumber + secondNumber;
+                    screenAnswer.Text = total.ToString();
+                    firstNumber = total;
+                    secondNumber = 0;
+                    total = 0;
+                }
+                else if (operator1 == 2)
+                {
+                    total = firstNumber * secondNumber;
+                    screenAnswer.Text = total.ToString();
+                    firstNumber = total;
+                    secondNumber = 0;
+                    total = 0;
+                }
+                else if (operator1 == 3)
+                {
+                    total = firstNumber - secondNumber;
+                    screenAnswer.Text = total.ToString();
+                    firstNumber = total;
+                    secondNumber = 0;
+                    total = 0;
+                }
+                else if (operator1 == 4)
+                {
+                    // A zero divisor leaves firstNumber and the display unchanged; the resets
+                    // below still run.
+                    if (secondNumber != 0)
+                    {
+                        // Integer division truncates toward zero: 7 / 2 gives 3.
+                        total = firstNumber / secondNumber;
+                        screenAnswer.Text = total.ToString();
+                        firstNumber = total;
+                        secondNumber = 0;
+                        total = 0;
+                    }
+                }
+                total = firstNumber;
+
+                secondNumber = 0;
+                // Digits typed after a result extend firstNumber, which now holds that result.
+                numberCount = 0;
+            }
+        }
+
+        /// <summary>
+        /// Returns every field to its start state so the next digit begins a new first operand.
+        /// </summary>
+        private void clearButton_Click(object sender, EventArgs e)
+        {
+            numberCount = 0;
+            numberInt = 0;
+            firstNumber = 0;
+            secondNumber = 0;
+            operator1 = 0;
+            total = 0;
+            screenAnswer.Text = firstNumber.ToString();
+        }
+    }
+}

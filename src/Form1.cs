@@ -134,10 +134,10 @@ namespace calculator
         {
             screenAnswer.Text = secondNumber.ToString();
             // The first operator press moves digit entry to secondNumber; a second press reaches 2
-            // and runs calculate with operator1 already replaced.
+            // and applies the pending operator1 before it is replaced.
             numberCount++;
-            operator1 = 1;
             calculate();
+            operator1 = 1;
 
         }
 
@@ -146,8 +146,8 @@ namespace calculator
             screenAnswer.Text = secondNumber.ToString();
 
             numberCount++;
-            operator1 = 2;
             calculate();
+            operator1 = 2;
         }
 
         private void operatorSubtract_Click(object sender, EventArgs e)
@@ -155,8 +155,8 @@ namespace calculator
             screenAnswer.Text = secondNumber.ToString();
 
             numberCount++;
-            operator1 = 3;
             calculate();
+            operator1 = 3;
         }
 
         private void operatorDivision_Click(object sender, EventArgs e)
@@ -164,8 +164,8 @@ namespace calculator
             screenAnswer.Text = secondNumber.ToString();
 
             numberCount++;
-            operator1 = 4;
             calculate();
+            operator1 = 4;
         }
 
         private void operatorEqual_Click(object sender, EventArgs e)
@@ -173,6 +173,8 @@ namespace calculator
             numberCount++;
             numberInt = 0;
             calculate();
+            // Digits typed after a result extend firstNumber, which now holds that result.
+            numberCount = 0;
 
         }
         /// <summary>
@@ -224,8 +226,8 @@ namespace calculator
                 total = firstNumber;
 
                 secondNumber = 0;
-                // Digits typed after a result extend firstNumber, which now holds that result.
-                numberCount = 0;
+                // Digits typed after a chained result form the next secondNumber.
+                numberCount = 1;
             }
         }
 

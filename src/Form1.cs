@@ -41,73 +41,73 @@ namespace calculator
         private void number1_Click(object sender, EventArgs e)
         {
             numberInt = 1;
-            After();
+            appendDigit();
 
         }
 
         private void number2_Click(object sender, EventArgs e)
         {
             numberInt = 2;
-            After();
+            appendDigit();
 
         }
 
         private void number3_Click(object sender, EventArgs e)
         {
             numberInt = 3;
-            After();
+            appendDigit();
         }
 
         private void number4_Click(object sender, EventArgs e)
         {
             numberInt = 4;
-            After();
+            appendDigit();
         }
 
         private void number5_Click(object sender, EventArgs e)
         {
             numberInt = 5;
-            After();
+            appendDigit();
 
         }
 
         private void number6_Click(object sender, EventArgs e)
         {
             numberInt = 6;
-            After();
+            appendDigit();
 
         }
 
         private void number7_Click(object sender, EventArgs e)
         {
             numberInt = 7;
-            After();
+            appendDigit();
 
         }
 
         private void number8_Click(object sender, EventArgs e)
         {
             numberInt = 8;
-            After();
+            appendDigit();
 
         }
 
         private void number9_Click(object sender, EventArgs e)
         {
             numberInt = 9;
-            After();
+            appendDigit();
         }
 
         private void number0_Click(object sender, EventArgs e)
         {
             numberInt = 0;
-            After();
+            appendDigit();
 
         }
         /// <summary>
         /// Appends the pressed digit in base 10 to the operand being typed: 1 then 2 gives 12.
         /// </summary>
-        public void After()
+        public void appendDigit()
         {
             if (numberCount < 1)
             {
